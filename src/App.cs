@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace LeTubeApp
+{
+    public partial class App : Application
+    {
+    }
+}
