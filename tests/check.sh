@@ -3,6 +3,7 @@
 set -u
 cd "$(dirname "$0")/.."
 obj=src/obj/Debug/net10.0-windows
+out=src/bin/Debug/net10.0-windows
 passed=0
 failed=0
 
@@ -18,6 +19,8 @@ check() {
 check "the app builds" dotnet build src --no-incremental -nologo -v quiet
 start=$(sed -n 's/.*StartupUri="\([^"]*\)\.xaml".*/\1/p' src/App.xaml)
 check "the start window '$start' is compiled" test -f "$obj/$start.baml"
+check "the loading video is copied as an MP4 file" \
+    test "$(head -c 8 "$out/Assets/loading.mp4" 2>/dev/null | tail -c 4)" = ftyp
 
 echo "$passed passed, $failed failed"
 [ "$failed" -eq 0 ]
