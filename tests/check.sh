@@ -21,6 +21,8 @@ start=$(sed -n 's/.*StartupUri="\([^"]*\)\.xaml".*/\1/p' src/App.xaml)
 check "the start window '$start' is compiled" test -f "$obj/$start.baml"
 check "the loading video is copied as an MP4 file" \
     test "$(head -c 8 "$out/Assets/loading.mp4" 2>/dev/null | tail -c 4)" = ftyp
+check "the main window's browser view opens its https page" \
+    grep -aqF "https://www.youtube.com/" "$obj/MainWindow.baml"
 
 echo "$passed passed, $failed failed"
 [ "$failed" -eq 0 ]
