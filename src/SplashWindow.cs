@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Windows;
-using System.Windows.Controls;
-using Microsoft.Web.WebView2.Core;
 
 namespace LeTubeApp
 {
